@@ -117,6 +117,10 @@ Keep circulating the tapes
 	
 	public static float START_Y = Screen.height;
 	public static int MIN_Y = -2000000;
+	public float pixelsPerSecond = 50;
+	public float secondsUntilExit = 60;
+	
+	private float y;
 	
 	void Awake () {
 		y = START_Y;
