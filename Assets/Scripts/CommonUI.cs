@@ -21,10 +21,10 @@ public class CommonUI : MonoBehaviour
         if (
             GUI.Button(
                 new Rect(
-                    (float)buttonLeft,
-                    (float)buttonTop,
-                    (float)buttonWidth,
-                    (float)buttonHeight
+                    buttonLeft,
+                    buttonTop,
+                    buttonWidth,
+                    buttonHeight
                 ),
                 "Play again"
             )
@@ -35,10 +35,10 @@ public class CommonUI : MonoBehaviour
         if (
             GUI.Button(
                 new Rect(
-                    (float)quitLeft_,
-                    (float)quitTop_,
-                    (float)quitButtonWidth,
-                    (float)quitButtonHeight
+                    quitLeft_,
+                    quitTop_,
+                    quitButtonWidth,
+                    quitButtonHeight
                 ),
                 "Quit"
             )

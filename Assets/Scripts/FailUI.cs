@@ -11,7 +11,7 @@ public class FailUI : MonoBehaviour
     public void Start()
     {
         timesFailed = checked(timesFailed + 1);
-        Debug.Log(RuntimeServices.op_Addition("TimesFailed: ", (object)timesFailed));
+        Debug.Log(RuntimeServices.op_Addition("TimesFailed: ", timesFailed));
     }
 
     public void OnGUI()
@@ -21,10 +21,10 @@ public class FailUI : MonoBehaviour
         GUI.Label(
             checked(
                 new Rect(
-                    (float)labelLeft,
-                    (float)labelTop,
-                    (float)(Screen.width - labelLeft * 2),
-                    (float)(Screen.height - labelTop * 2)
+                    labelLeft,
+                    labelTop,
+                    Screen.width - labelLeft * 2,
+                    Screen.height - labelTop * 2
                 )
             ),
             "You did not escape!",
@@ -33,7 +33,7 @@ public class FailUI : MonoBehaviour
         if (timesFailed > numberOfFailsBeforeHint)
         {
             GUI.Label(
-                new Rect((float)0, (float)400, (float)Screen.width, (float)200),
+                new Rect(0, 400, Screen.width, 200),
                 "Hint: The secret is on your keyboard.",
                 Constants.STYLE
             );

@@ -7,7 +7,7 @@ public class InGameUI : MonoBehaviour
     public void OnGUI()
     {
         GUI.Label(
-            new Rect((float)0, (float)200, (float)Screen.width, (float)Screen.height),
+            new Rect(0, 200, Screen.width, Screen.height),
             "Let's see if you can solve the mystery of...",
             Constants.STYLE
         );

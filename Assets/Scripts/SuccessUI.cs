@@ -11,10 +11,10 @@ public class SuccessUI : MonoBehaviour
         GUI.Label(
             checked(
                 new Rect(
-                    (float)labelLeft,
-                    (float)labelTop,
-                    (float)(Screen.width - labelLeft * 2),
-                    (float)(Screen.height - labelTop * 2)
+                    labelLeft,
+                    labelTop,
+                    Screen.width - labelLeft * 2,
+                    Screen.height - labelTop * 2
                 )
             ),
             "You escaped!",
