@@ -11,12 +11,11 @@ public class CommonUI : MonoBehaviour
         int buttonHeight = 50;
         int quitButtonWidth = 200;
         int quitButtonHeight = 50;
-        int quitLeft = 50;
-        int quitTop = 50;
-        int buttonLeft = checked(Screen.width / 2 - quitLeft / 2 - buttonWidth);
-        int buttonTop = checked(Screen.height - quitTop - buttonHeight);
-        int quitLeft_ = checked(Screen.width / 2 + quitLeft / 2);
-        int quitTop_ = buttonTop;
+        int buttonSpacing = 50;
+        int bottomMargin = 50;
+        int buttonLeft = checked(Screen.width / 2 - buttonSpacing / 2 - buttonWidth);
+        int buttonTop = checked(Screen.height - bottomMargin - buttonHeight);
+        int quitLeft = checked(Screen.width / 2 + buttonSpacing / 2);
 
         if (
             GUI.Button(
@@ -35,8 +34,8 @@ public class CommonUI : MonoBehaviour
         if (
             GUI.Button(
                 new Rect(
-                    quitLeft_,
-                    quitTop_,
+                    quitLeft,
+                    buttonTop,
                     quitButtonWidth,
                     quitButtonHeight
                 ),
