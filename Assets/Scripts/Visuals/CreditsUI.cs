@@ -131,7 +131,7 @@ Keep circulating the tapes
 		if (Time.timeSinceLevelLoad >= secondsUntilExit) {
 			Application.Quit ();
 			Debug.Log ("We must be testing or on the Web or something.");
-			Application.LoadLevel ("game");
+			Application.LoadLevel (Constants.IN_GAME_SCENE);
 		}
 	}
 	
