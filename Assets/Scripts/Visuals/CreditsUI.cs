@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CreditsUI : MonoBehaviour {
+public class CreditsUI : MonoBehaviour {
 
 	public static string CREDITS = @"
 The Escape
