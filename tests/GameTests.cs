@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 // One class, so that the tests, which share the scripts' static state, run one at a time.
-public class JobTests
+public class GameTests
 {
     static string Frame(string input)
     {
